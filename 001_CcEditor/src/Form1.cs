@@ -4,6 +4,7 @@ using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using System.Drawing.Printing;
 using CcEditorBox;
+using CcFxConverter;
 
 namespace CcEditor
 {
