@@ -22,6 +22,8 @@ namespace CcEditorBox
         private Color lastColor;
         private Font lastFont;
         private int lastEnd = -1;
+        private string text = "";
+        private string undoText;
 
         /// <summary>
         /// Draws the text from charFrom to charTo on the page and returns the index of the first
@@ -204,6 +206,55 @@ namespace CcEditorBox
                 e.Handled = true;
             }
             base.OnKeyPress(e);
+        }
+
+        /// <summary>
+        /// Mono's Undo takes one character too many, or gives one too few, back: Undo puts back
+        /// the text as it was before the last change instead, and a second Undo redoes it.
+        /// </summary>
+        public new void Undo()
+        {
+            if (undoText == null) { return; }
+            string old = undoText, now = Text;
+            int p = 0, s = 0;
+            while (p < old.Length && p < now.Length && old[p] == now[p]) { p++; }
+            while (s < old.Length - p && s < now.Length - p && old[old.Length - 1 - s] == now[now.Length - 1 - s]) { s++; }
+            Select(p, now.Length - s - p);
+            SelectedText = old.Substring(p, old.Length - s - p);
+        }
+
+        public new bool CanUndo
+        {
+            get { return undoText != null; }
+        }
+
+        public new void ClearUndo()
+        {
+            base.ClearUndo();
+            undoText = null;
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            undoText = text;
+            text = Text;
+            base.OnTextChanged(e);
+        }
+
+        /// <summary>
+        /// Mono's copy writes its RTF as SaveFile does, which Mono's paste misreads: the text is
+        /// pasted, from the menu and from Ctrl+V.
+        /// </summary>
+        public new void Paste()
+        {
+            if (Clipboard.ContainsText()) { SelectedText = Clipboard.GetText(); }
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (keyData != (Keys.Control | Keys.V)) { return base.ProcessCmdKey(ref msg, keyData); }
+            Paste();
+            return true;
         }
 
         /// <summary>

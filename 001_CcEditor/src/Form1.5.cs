@@ -439,7 +439,7 @@ namespace CcEditor
                 string szMsg;
 
                 if (JpFlag) { szMsg = "が見つかりません\n\rまたは古いバージョンです"; }
-                else        { szMsg = e + " not found Or an older version."; }
+                else        { szMsg = " not found Or an older version."; }
                 MessageBox.Show(e + szMsg);
             }
         }

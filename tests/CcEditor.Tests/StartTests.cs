@@ -1,5 +1,6 @@
+using System.Linq;
 using System.Windows.Forms;
-using CcEditor;
+using CcFxConverter;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -11,13 +12,21 @@ namespace CcEditor.Tests
         [Fact]
         public void CcEditorStartsWithTheHeaderLine()
         {
-            using (var f = new Form1())
+            using (var f = Ui.Open(null))
+            {
+                Assert.StartsWith("'Fx5800P□Program", Ui.Box(f).Text);
+                Assert.Equal("COMP", Ui.Get<ComboBox>(f, "ModeComboBox").Text);
+            }
+        }
+
+        [Fact]
+        public void CcFxConverterShowsItsKeywordMenus()
+        {
+            using (var f = new Form6())
             {
                 f.Show();
-                Application.DoEvents();
-                var box = Ui.Get<RichTextBox>(f, "ccEditorBox1");
-                Assert.StartsWith("'Fx5800P□Program", box.Text);
-                Assert.Equal("COMP", Ui.Get<ComboBox>(f, "ModeComboBox").Text);
+                var menus = f.Controls.OfType<MenuStrip>().SelectMany(m => m.Items.Cast<ToolStripItem>()).Select(i => i.Text);
+                Assert.Equal(new[] { "MENU", "OPTN", "VARS", "PRGM", "SETUP", "SHIFT" }, menus);
             }
         }
     }

@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Windows.Forms;
 
 namespace CcEditor.Tests
 {
@@ -11,12 +12,69 @@ namespace CcEditor.Tests
 
         public static T Get<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, All).GetValue(o);
+            for (var t = o.GetType(); ; t = t.BaseType)
+            {
+                var field = t.GetField(name, All);
+                if (field != null) { return (T)field.GetValue(o); }
+            }
         }
 
         public static object Call(object o, string name, params object[] args)
         {
-            return o.GetType().GetMethod(name, All).Invoke(o, args);
+            for (var t = o.GetType(); ; t = t.BaseType)
+            {
+                var method = t.GetMethod(name, All);
+                if (method != null) { return method.Invoke(o, args); }
+            }
+        }
+
+        public static T Static<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, All).GetValue(null);
+        }
+
+        public static void SetStatic(string name, object value)
+        {
+            typeof(Form1).GetField(name, All).SetValue(null, value);
+        }
+
+        /// <summary>
+        /// CcEditor's settings.
+        /// </summary>
+        public static System.Configuration.ApplicationSettingsBase Settings()
+        {
+            return (System.Configuration.ApplicationSettingsBase)typeof(Form1).Assembly.GetType("CcEditor.Properties.Settings").GetProperty("Default").GetValue(null);
+        }
+
+        /// <summary>
+        /// A shown Form1 whose editor holds text.
+        /// </summary>
+        public static Form1 Open(string text)
+        {
+            var f = new Form1();
+            f.Show();
+            Application.DoEvents();
+            if (text != null) { Box(f).Text = text; }
+            return f;
+        }
+
+        public static CcEditorBox.CcEditorBox Box(Form1 f)
+        {
+            return Get<CcEditorBox.CcEditorBox>(f, "ccEditorBox1");
+        }
+
+        /// <summary>
+        /// Packs the editor's text as Build does, and reads it back as Import does.
+        /// </summary>
+        public static int Reimport(Form1 f)
+        {
+            Call(f, "PackSub");
+            SetStatic("programBuffer", Static<byte[]>("programMakeBuffer"));
+            SetStatic("programMakeBuffer", new byte[0]);
+            int rtn = (int)Call(f, "FileCk");
+            Box(f).Text = "";
+            Call(f, "Code2Numeric");
+            return rtn;
         }
     }
 }
