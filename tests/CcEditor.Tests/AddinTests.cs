@@ -54,6 +54,7 @@ namespace CcEditor.Tests
                 }
                 settings.Reload();
                 Assert.Equal(16, settings["FontSize"]);
+                Assert.Equal(System.Drawing.Color.DimGray, settings["FontColor1"]);
             }
             finally
             {
