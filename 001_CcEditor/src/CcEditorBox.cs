@@ -22,7 +22,7 @@ namespace CcEditorBox
         private Color lastColor;
         private Font lastFont;
         private int lastEnd = -1;
-        private string text = "";
+        private string shownText = "";
         private string undoText;
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace CcEditorBox
 
         /// <summary>
         /// Mono's reader keeps the text and font of the RTF but misplaces its colour and style
-        /// runs: the text is inserted again, run by run, as the file gives them.
+        /// runs: they are set again as the file gives them.
         /// </summary>
         public new void LoadFile(string path, RichTextBoxStreamType fileType)
         {
@@ -78,10 +78,10 @@ namespace CcEditorBox
             {
                 colors.Add(m.Groups[1].Success ? Color.FromArgb(int.Parse(m.Groups[2].Value), int.Parse(m.Groups[3].Value), int.Parse(m.Groups[4].Value)) : ForeColor);
             }
-            string text = Text;
+            string loaded = Text;
             Select(0, 1);
-            Font font = base.SelectionFont;
-            Text = "";
+            Font font = new Font(base.SelectionFont, FontStyle.Regular);
+            Format(0, TextLength, ForeColor, font);
             int pos = 0, runStart = 0, color = 0, runColor = 0, depth = 0, hidden = int.MaxValue, uc = 1, skip = 0;
             FontStyle style = FontStyle.Regular, runStyle = style;
             string last = "";
@@ -112,26 +112,17 @@ namespace CcEditorBox
                 last = s;
                 if (n > 0 && (color != runColor || style != runStyle))
                 {
-                    Insert(text, runStart, pos, colors.Count > runColor ? colors[runColor] : ForeColor, new Font(font, runStyle));
+                    Format(runStart, pos - runStart, colors.Count > runColor ? colors[runColor] : ForeColor, runStyle == font.Style ? null : new Font(font, runStyle));
                     runStart = pos;
                     runColor = color;
                     runStyle = style;
                 }
                 pos += n;
             }
-            Insert(text, runStart, text.Length, colors.Count > runColor ? colors[runColor] : ForeColor, new Font(font, runStyle));
+            Format(runStart, loaded.Length - runStart, colors.Count > runColor ? colors[runColor] : ForeColor, runStyle == font.Style ? null : new Font(font, runStyle));
             Select(0, 0);
             ClearUndo();
             Modified = false;
-        }
-
-        private void Insert(string text, int start, int end, Color color, Font font)
-        {
-            if (end > text.Length) { end = text.Length; }
-            if (end <= start) { return; }
-            SelectionColor = color;
-            SelectionFont = font;
-            SelectedText = text.Substring(start, end - start);
         }
 
         public new Color SelectionColor
@@ -171,8 +162,10 @@ namespace CcEditorBox
                         Select(start, length);
                     }
                 }
+                int end = start + length;
+                bool lineEnd = end >= shownText.Length || shownText[end] == '\n' || shownText[end] == '\r';
                 base.SelectedText = value;
-                if (start > 0) { Format(start - 1, 1, color, font); }
+                if (start > 0 && lineEnd) { Format(start - 1, 1, color, font); }
                 if (start == colorPos) { color = insColor; }
                 if (start == fontPos) { font = insFont; }
                 Format(start, value.Length, color, font);
@@ -185,14 +178,15 @@ namespace CcEditorBox
 
         /// <summary>
         /// Formats a range; an empty one is left alone, as Mono writes it into the RTF as a
-        /// run that its reader then misplaces.
+        /// run that its reader then misplaces. Setting a font is slow in Mono: the same one is not
+        /// set again.
         /// </summary>
         private void Format(int start, int length, Color color, Font font)
         {
             if (length == 0) { return; }
             Select(start, length);
             if (!color.IsEmpty) { base.SelectionColor = color; }
-            if (font != null) { base.SelectionFont = font; }
+            if (font != null && !font.Equals(base.SelectionFont)) { base.SelectionFont = font; }
         }
 
         /// <summary>
@@ -236,8 +230,8 @@ namespace CcEditorBox
 
         protected override void OnTextChanged(System.EventArgs e)
         {
-            undoText = text;
-            text = Text;
+            undoText = shownText;
+            shownText = Text;
             base.OnTextChanged(e);
         }
 
