@@ -89,6 +89,22 @@ namespace CcEditor.Tests
         }
 
         [Fact]
+        public void ALongProgramIsReloadedAndPainted()
+        {
+            string text = "'Fx5800P□Program\n";
+            for (int i = 0; i < 100; i++) { text += "If A=" + i + ":Then B+1→B:IfEnd\n"; }
+            using (var f = Ui.Open(text))
+            {
+                var box = Ui.Box(f);
+                Ui.Call(f, "CodeSet");
+                box.Refresh();
+                Application.DoEvents();
+                Assert.False(box.IsDisposed);
+                Assert.Equal(text, box.Text);
+            }
+        }
+
+        [Fact]
         public void ALongProgramPrintsOverSeveralPages()
         {
             string text = "'Fx5800P□Program\n";
