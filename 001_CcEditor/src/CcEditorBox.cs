@@ -26,6 +26,16 @@ namespace CcEditorBox
         private string undoText;
 
         /// <summary>
+        /// Setting the text puts the caret at its start, as on Windows; Mono keeps the old
+        /// selection, past the end of a shorter text, and then fails to insert or to paint.
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { Select(0, 0); base.Text = value; }
+        }
+
+        /// <summary>
         /// Draws the text from charFrom to charTo on the page and returns the index of the first
         /// character that did not fit.
         /// </summary>

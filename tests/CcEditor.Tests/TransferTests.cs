@@ -154,7 +154,7 @@ namespace CcEditor.Tests
                 var box = Ui.Box(f);
                 box.LoadFile(path, RichTextBoxStreamType.RichText);
                 Ui.Call(f, "CodeSet");
-                Assert.Equal(Program.Replace("1\n", "1↵\n").Replace("comment", "comment"), box.Text);
+                Assert.Equal(Program, box.Text);
                 box.Select(box.Text.IndexOf("If"), 1);
                 Assert.Equal(System.Drawing.Color.SteelBlue.ToArgb(), box.SelectionColor.ToArgb());
             }
@@ -162,14 +162,21 @@ namespace CcEditor.Tests
         }
 
         [Fact]
-        public void NewResetsAnUnmodifiedEditor()
+        public void NewResetsAnUnmodifiedEditorWithTextSelected()
         {
-            using (var f = Ui.Open(Program))
+            string text = "'Fx5800P□Program\n";
+            for (int i = 0; i < 100; i++) { text += "If A=" + i + ":Then B+1→B:IfEnd\n"; }
+            using (var f = Ui.Open(text))
             {
+                var box = Ui.Box(f);
                 Ui.Get<TextBox>(f, "ProgramNamaeBox").Text = "GAME";
-                Ui.Box(f).Modified = false;
+                box.Select(10, 900);
+                box.Modified = false;
                 Ui.Call(f, "newToolStripMenuItem_Click", null, null);
-                Assert.Equal("'Fx5800P□Program\n", Ui.Box(f).Text.Replace("\r", ""));
+                box.Refresh();
+                Application.DoEvents();
+                Assert.False(box.IsDisposed);
+                Assert.Equal("'Fx5800P□Program\n", box.Text.Replace("\r", ""));
                 Assert.Equal("Default", Ui.Get<TextBox>(f, "ProgramNamaeBox").Text);
             }
         }
