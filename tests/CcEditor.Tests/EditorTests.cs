@@ -91,8 +91,7 @@ namespace CcEditor.Tests
         [Fact]
         public void ALongProgramIsReloadedAndPainted()
         {
-            string text = "'Fx5800P□Program\n";
-            for (int i = 0; i < 100; i++) { text += "If A=" + i + ":Then B+1→B:IfEnd\n"; }
+            string text = Ui.LongProgram(100);
             using (var f = Ui.Open(text))
             {
                 var box = Ui.Box(f);
@@ -107,8 +106,7 @@ namespace CcEditor.Tests
         [Fact]
         public void ALongProgramPrintsOverSeveralPages()
         {
-            string text = "'Fx5800P□Program\n";
-            for (int i = 0; i < 200; i++) { text += "Locate 1,1,\"LINE " + i + "\"↵\n"; }
+            string text = Ui.LongProgram(200);
             using (var f = Ui.Open(text))
             using (var bitmap = new Bitmap(850, 1100))
             using (var g = Graphics.FromImage(bitmap))

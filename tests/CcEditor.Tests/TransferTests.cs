@@ -164,8 +164,7 @@ namespace CcEditor.Tests
         [Fact]
         public void NewResetsAnUnmodifiedEditorWithTextSelected()
         {
-            string text = "'Fx5800P□Program\n";
-            for (int i = 0; i < 100; i++) { text += "If A=" + i + ":Then B+1→B:IfEnd\n"; }
+            string text = Ui.LongProgram(100);
             using (var f = Ui.Open(text))
             {
                 var box = Ui.Box(f);

@@ -47,6 +47,16 @@ namespace CcEditor.Tests
         }
 
         /// <summary>
+        /// The header line and lines If A=0:Then B+1→B:IfEnd, If A=1:... up to the count.
+        /// </summary>
+        public static string LongProgram(int lines)
+        {
+            string text = "'Fx5800P□Program\n";
+            for (int i = 0; i < lines; i++) { text += "If A=" + i + ":Then B+1→B:IfEnd\n"; }
+            return text;
+        }
+
+        /// <summary>
         /// A shown Form1 whose editor holds text.
         /// </summary>
         public static Form1 Open(string text)
