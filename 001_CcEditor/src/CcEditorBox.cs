@@ -88,7 +88,6 @@ namespace CcEditorBox
             {
                 colors.Add(m.Groups[1].Success ? Color.FromArgb(int.Parse(m.Groups[2].Value), int.Parse(m.Groups[3].Value), int.Parse(m.Groups[4].Value)) : ForeColor);
             }
-            string loaded = Text;
             Select(0, 1);
             Font font = new Font(base.SelectionFont, FontStyle.Regular);
             Format(0, TextLength, ForeColor, font);
@@ -129,7 +128,7 @@ namespace CcEditorBox
                 }
                 pos += n;
             }
-            Format(runStart, loaded.Length - runStart, colors.Count > runColor ? colors[runColor] : ForeColor, runStyle == font.Style ? null : new Font(font, runStyle));
+            Format(runStart, TextLength - runStart, colors.Count > runColor ? colors[runColor] : ForeColor, runStyle == font.Style ? null : new Font(font, runStyle));
             Select(0, 0);
             ClearUndo();
             Modified = false;
