@@ -212,6 +212,17 @@ namespace CcEditorBox
         }
 
         /// <summary>
+        /// A click right of a line's end puts the caret at that end, as on Windows; Mono, once
+        /// the line has been formatted, counts its line break too and gives the next line's start.
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            int i = SelectionStart;
+            if (SelectionLength == 0 && i > 0 && Text[i - 1] == '\n' && GetPositionFromCharIndex(i).Y > e.Y) { Select(i - 1, 0); }
+        }
+
+        /// <summary>
         /// Mono's Undo takes one character too many, or gives one too few, back: Undo puts back
         /// the text as it was before the last change instead, and a second Undo redoes it.
         /// </summary>

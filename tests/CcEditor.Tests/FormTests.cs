@@ -122,6 +122,24 @@ namespace CcEditor.Tests
         }
 
         [Fact]
+        public void ABreakPointMarkerGoesAtTheEndOfALineClickedRightOfItsEnd()
+        {
+            using (var f = Ui.Open(Program))
+            {
+                var box = Ui.Box(f);
+                Ui.Call(f, "CodeSet");
+                Point end = box.GetPositionFromCharIndex(21);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, end.X + 40, end.Y + 2, 0);
+                Ui.Call(box, "OnMouseDown", click);
+                Ui.Call(box, "OnMouseUp", click);
+                // One index too far, the button would show a message box that waits for a click.
+                Assert.Equal(21, box.SelectionStart);
+                Ui.Call(f, "Bp1Button_Click", null, null);
+                Assert.Equal(Program.Insert(21, "【①A】↵"), box.Text);
+            }
+        }
+
+        [Fact]
         public void AFontColorButtonColoursTheSelection()
         {
             using (var f = Ui.Open(Program))
