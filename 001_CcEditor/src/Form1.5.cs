@@ -553,16 +553,22 @@ namespace CcEditor
 
         private void toolStripMenuItem69_Click(object sender, EventArgs e)
         {
+            // Mono's preview and print dialog leave their own controller on printDocument1, where
+            // the next print would go; it is put back, as .NET does.
+            PrintController controller = printDocument1.PrintController;
             printPreviewDialog1.ShowDialog();
+            printDocument1.PrintController = controller;
         }
 
         private void toolStripMenuItem70_Click(object sender, EventArgs e)
         {
+            PrintController controller = printDocument1.PrintController;
             if (printDialog1.ShowDialog() == DialogResult.OK)
             {
                 // printDocumentの印刷を開始する
                 printDocument1.Print();
             }
+            printDocument1.PrintController = controller;
         }
 
         private void ccEditorBox1_TextChanged_1(object sender, EventArgs e)
