@@ -219,7 +219,7 @@ namespace CcEditorBox
         {
             base.OnMouseDown(e);
             int i = SelectionStart;
-            if (SelectionLength == 0 && i > 0 && Text[i - 1] == '\n' && GetPositionFromCharIndex(i).Y > e.Y) { Select(i - 1, 0); }
+            if (e.Button == MouseButtons.Left && SelectionLength == 0 && i > 0 && Text[i - 1] == '\n' && GetPositionFromCharIndex(i).Y > e.Y) { Select(i - 1, 0); }
         }
 
         /// <summary>
