@@ -498,6 +498,7 @@ namespace CcEditor
 
 				if (ofdlg.ShowDialog() == DialogResult.OK)
 				{
+					ccEditorBox1.ImeMode = IMETemp;
 					return ofdlg.FileName;
 				}
 				ccEditorBox1.ImeMode = IMETemp; // ここで戻す
@@ -542,7 +543,9 @@ namespace CcEditor
 			{
 				//プログラムパラメータ
 				programMakeImanoIchi = 0;
-				FileParamater();
+				// A file shorter than its header is reported as corrupted by SumCRCHikaku, which
+				// starts reading past it.
+				try { FileParamater(); } catch (IndexOutOfRangeException) { }
 				//プログラム内容のCRC計算
 				rtn = SumCRCHikaku();
 				if ((rtn & 0x3f) != 0)

@@ -61,11 +61,12 @@ namespace CcEditor
                 {
                     if (w == "\n")
                     {
-                        string s2 = s.Substring(imanoIchi - 1, 1);
+                        string s2 = s.Substring(Math.Max(imanoIchi - 1, 0), 1);
                         if ((s2 != "↵") & (s2 != "\n"))
                         {
                             boldSetti(getkeyLocatetoolStripMenuItem.Checked);
                             cd.Color = getkeyLocatetoolStripMenuItem.ForeColor;
+                            ccEditorBox1.SelectionColor = cd.Color;
                             ccEditorBox1.SelectedText = "↵";
                         }
                     }

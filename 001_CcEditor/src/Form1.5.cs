@@ -410,7 +410,7 @@ namespace CcEditor
 
         /// <summary>
         /// Finds the first file matching s anywhere under the parent directory and starts it with
-        /// /AddinMode. If there is no match, files[0] throws, and the catch shows the not-found
+        /// the arguments p. If there is no match, files[0] throws, and the catch shows the not-found
         /// message.
         /// </summary>
         private void KoJikkou(string s, string e, string p)
@@ -423,7 +423,7 @@ namespace CcEditor
                     System.Diagnostics.Process.Start(new ProcessStartInfo
                     {
                         FileName = files[0],
-                        Arguments = "\"/AddinMode\"",
+                        Arguments = p,
                     });
 
                     // Only launching CcLinker shows the breakpoint controls.
@@ -597,6 +597,7 @@ namespace CcEditor
             SendMessage(this.ccEditorBox1.Handle, WM_SETREDRAW, false, 0);
             ccEditorBox1.Modified = false;
             ccEditorBox1.SelectionStart = 0;
+            ccEditorBox1.SelectionLength = 0;
             ccEditorBox1.SelectedText = "'CcEditorCceFile:";
             ccEditorBox1.SelectAll();
             ccEditorBox1.Copy();
@@ -811,12 +812,13 @@ namespace CcEditor
                 var moji = "";
                 int sPos2=0;
                 var nowRow = getRow();
-                // On the first row moji stays empty, so the colouring loop below does not run.
+                // On the first row there is no line above, and nothing is recoloured.
                 if (nowRow >= 2)
                 {
                     sPos2 = ccEditorBox1.SelectionStart;
                     moji = ccEditorBox1.Lines[nowRow - 2];
-            }
+                }
+                else { return; }
 
                 long len = moji.Length;
                 moji = moji + "\n";
@@ -878,7 +880,8 @@ namespace CcEditor
 
         /// <summary>
         /// Returns Yes when the text is unmodified. Yes and No both let the caller go on, and only
-        /// Cancel stops it. Settings are saved only after a successful save.
+        /// Cancel, or a file dialog closed without a file, stops it. Settings are saved only after
+        /// a successful save.
         /// </summary>
         private DialogResult NewCloseSub()
         {
@@ -907,6 +910,7 @@ namespace CcEditor
                         Properties.Settings.Default.Save();
 
                     }
+                    else { result = DialogResult.Cancel; }
                 }
             }
             return result;

@@ -30,6 +30,12 @@ namespace CcEditor.Tests
                 Assert.Equal(Color.Olive.ToArgb(), ColorAt(box, "A=").ToArgb());
                 Assert.Equal(Color.DarkOrange.ToArgb(), ColorAt(box, "→").ToArgb());
                 Assert.Equal(Color.OliveDrab.ToArgb(), ColorAt(box, "Fx").ToArgb());
+
+                // A first line left empty, and Upsilon, which has a code of its own.
+                box.Text = "\nΥ=1\n";
+                Ui.Call(f, "Check");
+                Assert.Equal("\nΥ=1↵\n", box.Text);
+                Assert.Equal(Color.Olive.ToArgb(), ColorAt(box, "Υ").ToArgb());
             }
         }
 

@@ -55,6 +55,9 @@ namespace CcEditor.Tests
                 Assert.Equal(Imported, Ui.Box(f).Text);
                 Assert.Equal("GAME", Ui.Get<TextBox>(f, "ProgramNamaeBox").Text);
                 Assert.Equal("BASE", Ui.Get<ComboBox>(f, "ModeComboBox").Text);
+                Ui.Box(f).Text = "'Fx5800P□Program\nΤ→Υ↵\n";
+                Assert.Equal(0x80, Ui.Reimport(f));
+                Assert.Equal("Τ→Υ↵\n", Ui.Box(f).Text);
             }
         }
 
@@ -90,6 +93,7 @@ namespace CcEditor.Tests
         {
             using (var f = Ui.Open(Program))
             {
+                Ui.Box(f).Select(17, 4);
                 Ui.Call(f, "ccFxConverterToolStripMenuItem1_Click", null, null);
                 Assert.Equal("'CcEditorCceFile:" + Program, Clipboard.GetText().Replace("\r", ""));
                 Assert.Equal(Program, Ui.Box(f).Text);
@@ -177,6 +181,13 @@ namespace CcEditor.Tests
                 Assert.False(box.IsDisposed);
                 Assert.Equal("'Fx5800P□Program\n", box.Text.Replace("\r", ""));
                 Assert.Equal("Default", Ui.Get<TextBox>(f, "ProgramNamaeBox").Text);
+
+                // Yes to saving, then Cancel in the file dialog, keeps the text.
+                box.Text = text;
+                box.Modified = true;
+                Ui.Answer(DialogResult.Yes, DialogResult.Cancel);
+                Ui.Call(f, "newToolStripMenuItem_Click", null, null);
+                Assert.Equal(text, box.Text);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -66,6 +67,28 @@ namespace CcEditor.Tests
             Application.DoEvents();
             if (text != null) { Box(f).Text = text; }
             return f;
+        }
+
+        /// <summary>
+        /// Answers the dialogs that the next calls show, in turn, as a user would.
+        /// </summary>
+        public static void Answer(params DialogResult[] answers)
+        {
+            var queue = new Queue<DialogResult>(answers);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.Modal && form.DialogResult == DialogResult.None && queue.Count > 0)
+                    {
+                        form.DialogResult = queue.Dequeue();
+                        break;
+                    }
+                }
+                if (queue.Count == 0) { timer.Dispose(); }
+            };
+            timer.Start();
         }
 
         public static CcEditorBox.CcEditorBox Box(Form1 f)
