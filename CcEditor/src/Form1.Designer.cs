@@ -1474,7 +1474,7 @@ namespace CcEditor {
 			this.Bp3Button.Text = "３";
 			this.Bp3Button.UseVisualStyleBackColor = false;
 			this.Bp3Button.Visible = false;
-			this.Bp3Button.Click += new System.EventHandler(this.Bp3Bbutton_Click);
+			this.Bp3Button.Click += new System.EventHandler(this.Bp3Button_Click);
 			// 
 			// Bp2Button
 			// 

@@ -70,7 +70,7 @@ namespace CcEditor
 					}
 					ProgramNamaeBox.Text = PrgNameDake;
 					ccEditorBox1.Text = "";
-					Code2Numeric();
+					Code2Mnemonic();
 				}
 				else
 				{
@@ -285,10 +285,10 @@ namespace CcEditor
 				// Tab width in twips is FontSize * 105 * Tab / 10, truncated by integer division;
 				// FontSize 10 with Tab 4 gives 420, so the 32 stops are \tx420, \tx840 ...
 				// \tx13440.
-				int WidthNumbe = Settings.Default.FontSize * 105 * Settings.Default.Tab /10;
+				int WidthNumber = Settings.Default.FontSize * 105 * Settings.Default.Tab /10;
 				for (int n = 0; n < 32;)
 				{
-					CodeBuf += "\\tx" + Convert.ToString((WidthNumbe * ++n), 10);
+					CodeBuf += "\\tx" + Convert.ToString((WidthNumber * ++n), 10);
 				}
 				CodeByte1 = Encoding.UTF8.GetBytes(CodeBuf);
 				CodeByte2 = Encoding.UTF8.GetBytes("\\tx");
@@ -446,7 +446,7 @@ namespace CcEditor
 				}
 				ProgramNamaeBox.Text = PrgNameDake;
 				ccEditorBox1.Text = "";
-				Code2Numeric();
+				Code2Mnemonic();
 				Check();
 			}
 		}
@@ -545,7 +545,7 @@ namespace CcEditor
 				programMakeImanoIchi = 0;
 				// A file shorter than its header is reported as corrupted by SumCRCHikaku, which
 				// starts reading past it.
-				try { FileParamater(); } catch (IndexOutOfRangeException) { }
+				try { FileParameter(); } catch (IndexOutOfRangeException) { }
 				//プログラム内容のCRC計算
 				rtn = SumCRCHikaku();
 				if ((rtn & 0x3f) != 0)
@@ -673,7 +673,7 @@ namespace CcEditor
 		//----------------------------------------------------------------------------------
 		//プログラムパラメータ
 		//----------------------------------------------------------------------------------
-		void FileParamater()
+		void FileParameter()
 		{
 			int q;
 
@@ -742,7 +742,7 @@ namespace CcEditor
 		//----------------------------------------------------------------------------------
 		//RTF用エディタ修正
 		//----------------------------------------------------------------------------------
-		void EditColerSet(long r)
+		void EditColorSet(long r)
 		{
 			// A quote toggles string mode. While inside a string, later codes keep the string
 			// colour and are not looked up.
@@ -960,7 +960,7 @@ namespace CcEditor
 		//----------------------------------------------------------------------------------
 		//無名→有名変換
 		//----------------------------------------------------------------------------------
-		void Code2Numeric()
+		void Code2Mnemonic()
 		{
 			// Drawing is switched off while text is appended token by token, to avoid a repaint
 			// for each one.
@@ -1089,23 +1089,23 @@ namespace CcEditor
 		void buildToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Check();
-			string shortNaname = ProgramNamaeBox.Text;
+			string shortNamae = ProgramNamaeBox.Text;
 			// The name is cut to MaxMnemonic characters, both for the prompt and for the packed
 			// file.
-			if (shortNaname.Length > MaxMnemonic)
+			if (shortNamae.Length > MaxMnemonic)
 			{
-				shortNaname = shortNaname.Substring(0, MaxMnemonic);
+				shortNamae = shortNamae.Substring(0, MaxMnemonic);
 			}
 			//cclファイルを生成します。
 			string sMeg;
 
 			if (JpFlag == true)
 			{
-				sMeg = "\r\nプログラム名:" + shortNaname + "\r\n計算モード:" + ModeComboBox.Text + "\r\ncclファイルを作成しますか？";
+				sMeg = "\r\nプログラム名:" + shortNamae + "\r\n計算モード:" + ModeComboBox.Text + "\r\ncclファイルを作成しますか？";
 			}
 			else
 			{
-				sMeg = "\r\nProgram name:" + shortNaname + "\r\nCalculation mode:" + ModeComboBox.Text + "\r\ncclDo you want to create a file?";
+				sMeg = "\r\nProgram name:" + shortNamae + "\r\nCalculation mode:" + ModeComboBox.Text + "\r\ncclDo you want to create a file?";
 			}
 			var result = MessageBox.Show(sMeg,
 					"Select",

@@ -646,11 +646,7 @@ namespace CcEditor
             breakPointSetSub(moji);
         }
 
-        /// <summary>
-        /// The method name has a double 'b', so it must match the name wired to Bp3Button in the
-        /// designer.
-        /// </summary>
-        private void Bp3Bbutton_Click(object sender, EventArgs e)
+        private void Bp3Button_Click(object sender, EventArgs e)
         {
             string moji = "【③" + RegComboBox.Text + "】↵";
             breakPointSetSub(moji);

@@ -53,7 +53,7 @@ namespace CcEditor
                 {
                     num = dic[w];
                     imanoIchi += k;
-                    EditColerSet(num);
+                    EditColorSet(num);
                     ccEditorBox1.SelectionColor = cd.Color;
                     ccEditorBox1.SelectedText = w;
                 }
@@ -224,8 +224,8 @@ namespace CcEditor
             if (programString.Length > MaxMnemonic) { programString = programString.Substring(0, MaxMnemonic); }//name, max length
             PrgName = programString + " " + ModeComboBox.SelectedItem.ToString() + ".ccl";
             string FileMei;
-            const string FileSerch = "Files(*.ccl;*.CCL)|*.ccl;*.CCL|" + "All files(*.*)|*.*";
-            FileMei = GetFileMei(PrgName, FileSerch);
+            const string FileMeiFilter = "Files(*.ccl;*.CCL)|*.ccl;*.CCL|" + "All files(*.*)|*.*";
+            FileMei = GetFileMei(PrgName, FileMeiFilter);
             // An empty result from GetFileMei means the dialog was cancelled, so nothing is
             // written.
             if (FileMei == "") { return; }
@@ -550,12 +550,12 @@ namespace CcEditor
                                             // silently.
                                             int k4 = s2.Length / 2;
                                             programBuffer = new byte[k4];
-                                            int time = 0;
+                                            int pos = 0;
 
                                             for (int i = 0; i < k4; i++)
                                             {
-                                                programBuffer[i] = Convert.ToByte(s2.Substring(time, 2), 16);
-                                                time += 2;
+                                                programBuffer[i] = Convert.ToByte(s2.Substring(pos, 2), 16);
+                                                pos += 2;
                                             }
 
                                             programMakeBuffer = new byte[0];
@@ -571,7 +571,7 @@ namespace CcEditor
                                                 ProgramNamaeBox.Text = PrgNameDake;
                                                 ccEditorBox1.Text = "";
 
-                                                Code2Numeric();
+                                                Code2Mnemonic();
                                                 CodeSet();
                                             }
                                         }
@@ -787,16 +787,16 @@ namespace CcEditor
 
         private void toolStripMenuItem30_Click(object sender, EventArgs e)
         {
-            string BatName;
-            const string FileSerch =
+            string fName;
+            const string FileMeiFilter =
                 "CCE Files(*.cce;*.CCE)|*.cce;*.CCE|" + "All files(*.*)|*.*";
-            BatName = GetFileMei("default.cce", FileSerch);
-            if (BatName != "")
+            fName = GetFileMei("default.cce", FileMeiFilter);
+            if (fName != "")
             {
                 try
                 {
-                    ProgramNamaeBox.Text = Path.GetFileNameWithoutExtension(BatName);
-                    ccEditorBox1.LoadFile(BatName, RichTextBoxStreamType.RichText);
+                    ProgramNamaeBox.Text = Path.GetFileNameWithoutExtension(fName);
+                    ccEditorBox1.LoadFile(fName, RichTextBoxStreamType.RichText);
                     CodeSet();
                 }
                 catch
@@ -819,10 +819,10 @@ namespace CcEditor
         private void sourceFileToolStripMenuItem_Click_1(object sender, EventArgs e)//"Save"--->"Save cce"
         {
             PrgNameDake = ProgramNamaeBox.Text;
-            string BatName = SaveSourceSub("CCE Files(*.cce;*.CCE)|*.cce;*.CCE|" + "All files(*.*)|*.*", "cce");
-            if (BatName != "")
+            string fName = SaveSourceSub("CCE Files(*.cce;*.CCE)|*.cce;*.CCE|" + "All files(*.*)|*.*", "cce");
+            if (fName != "")
             {
-                ccEditorBox1.SaveFile(BatName, RichTextBoxStreamType.RichText);
+                ccEditorBox1.SaveFile(fName, RichTextBoxStreamType.RichText);
 
                 ccEditorBox1.Modified = false;//the document is now "unmodified"
             }
@@ -837,8 +837,8 @@ namespace CcEditor
         private void richTextFileRToolStripMenuItem_Click(object sender, EventArgs e)//save a program as plain text
         {
             PrgNameDake = ProgramNamaeBox.Text;
-            string BatName = SaveSourceSub("TXT Files(*.txt;*.TXT)|*.txt;*.TXT|" + "All files(*.*)|*.*", "txt");
-            if (BatName != "")
+            string fName = SaveSourceSub("TXT Files(*.txt;*.TXT)|*.txt;*.TXT|" + "All files(*.*)|*.*", "txt");
+            if (fName != "")
             {
 
 
@@ -852,7 +852,7 @@ namespace CcEditor
                 textBox1.Paste();//write from paste on the empty textBox1
 
                 // The file is written with a UTF-8 encoder, which adds a byte order mark.
-                StreamWriter sw2 = new StreamWriter(BatName, false, System.Text.Encoding.GetEncoding("UTF-8"));
+                StreamWriter sw2 = new StreamWriter(fName, false, System.Text.Encoding.GetEncoding("UTF-8"));
                 sw2.Write(textBox1.Text);
                 sw2.Close();
             }
@@ -954,7 +954,7 @@ namespace CcEditor
         {
             // The caret position is saved before the colour change and restored afterwards,
             // because the colour dialog and the focus changes can move it.
-            int MaeSodo = ccEditorBox1.SelectionStart;
+            int sPos = ccEditorBox1.SelectionStart;
             switch (e.Button)
             {
                 case MouseButtons.Left:
@@ -975,14 +975,14 @@ namespace CcEditor
                 case MouseButtons.Middle:
                     break;
             }
-            ccEditorBox1.SelectionStart = MaeSodo;
+            ccEditorBox1.SelectionStart = sPos;
             Activate();
             ccEditorBox1.Focus();
         }
 
         private void FontColorButton2_MouseDown(object sender, MouseEventArgs e)
         {
-            int MaeSodo = ccEditorBox1.SelectionStart;
+            int sPos = ccEditorBox1.SelectionStart;
             switch (e.Button)
             {
                 case MouseButtons.Left:
@@ -1003,7 +1003,7 @@ namespace CcEditor
                 case MouseButtons.Middle:
                     break;
             }
-            ccEditorBox1.SelectionStart = MaeSodo;
+            ccEditorBox1.SelectionStart = sPos;
             Activate();
             ccEditorBox1.Focus();
         }

@@ -72,7 +72,7 @@ namespace CcEditor.Tests
                 Ui.SetStatic("programBuffer", made);
                 Ui.SetStatic("programMakeBuffer", new byte[0]);
                 Ui.SetStatic("programMakeImanoIchi", 0);
-                Ui.Call(f, "FileParamater");
+                Ui.Call(f, "FileParameter");
                 Assert.Equal(0x81, Ui.Call(f, "SumCRCHikaku"));
             }
         }
@@ -118,7 +118,7 @@ namespace CcEditor.Tests
                 Ui.SetStatic("programMakeBuffer", new byte[0]);
                 Assert.Equal(0x80, Ui.Call(f, "FileCk"));
                 Ui.Box(f).Text = "";
-                Ui.Call(f, "Code2Numeric");
+                Ui.Call(f, "Code2Mnemonic");
                 Assert.Equal("A+1→A:Locate 1,4,\"①A:□□□□□□□□□□□□□\":Locate 4,4,A◢↵\n↵\nB↵\n", Ui.Box(f).Text);
             }
         }

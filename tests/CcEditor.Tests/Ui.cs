@@ -106,7 +106,7 @@ namespace CcEditor.Tests
             SetStatic("programMakeBuffer", new byte[0]);
             int rtn = (int)Call(f, "FileCk");
             Box(f).Text = "";
-            Call(f, "Code2Numeric");
+            Call(f, "Code2Mnemonic");
             return rtn;
         }
     }
