@@ -256,8 +256,7 @@ namespace CcEditor
 				CodeBuf += "\\fs" + Convert.ToString(Settings.Default.FontSize * 2, 10);
 				Byte[] CodeByte1 = Encoding.UTF8.GetBytes(CodeBuf);
 				Byte[] CodeByte2 = Encoding.UTF8.GetBytes("\\fs");
-				i = 0;
-				i = CodeSagasu(programBuffer, CodeByte2, i);
+				i = CodeSagasu(programBuffer, CodeByte2, 0);
 				if (i != -1)
 				{
 					j = i;
@@ -292,8 +291,7 @@ namespace CcEditor
 				}
 				CodeByte1 = Encoding.UTF8.GetBytes(CodeBuf);
 				CodeByte2 = Encoding.UTF8.GetBytes("\\tx");
-				i = 0;
-				i = CodeSagasu(programBuffer, CodeByte2, i);
+				i = CodeSagasu(programBuffer, CodeByte2, 0);
 				if (i != -1)
 				{
 					j = i;
@@ -309,8 +307,7 @@ namespace CcEditor
 				else
 				{
 					CodeByte2 = Encoding.UTF8.GetBytes("\\pard");
-					i = 0;
-					i = CodeSagasu(programBuffer, CodeByte2, i);
+					i = CodeSagasu(programBuffer, CodeByte2, 0);
 					if (i != -1)
 					{
 						j = i;
@@ -868,9 +865,7 @@ namespace CcEditor
 		//----------------------------------------------------------------------------------
 		string SaveSourceSub(string s, string ext)
 		{
-			string str = s;
-			string FileName = "";
-			FileName = GetFileMei(PrgNameDake + "." + ext, str);
+			string FileName = GetFileMei(PrgNameDake + "." + ext, s);
 			if (FileName == "")
 			{
 				return "";
@@ -1134,7 +1129,7 @@ namespace CcEditor
 			{
 				str += "\n";
 			}
-			long Length = str.Length;
+			int Length = str.Length;
 			MojiFlag = 0;
 			imanoIchi = 0;
 			ccEditorBox1.Text = "";
@@ -1144,7 +1139,7 @@ namespace CcEditor
 				// past the end.
 				if ((imanoIchi + MaxMnemonic) > Length)
 				{
-					MAX = (int)(Length - imanoIchi);
+					MAX = Length - imanoIchi;
 				}
 				IroSetSub(str, MAX, false);
 			}

@@ -720,7 +720,6 @@ namespace CcEditor
                     // A marker shorter than three characters makes Substring throw, and the catch
                     // below reports it. For "【①A】", szMsg is "①" and szMsg2 is "A".
                     string szMsg = mojiSel.Substring(1, 1);
-                    len = mojiSel.Length;
                     string szMsg2 = mojiSel.Substring(2, len - 3);
                     // For "【①A】" with Bottom checked, this gives: Locate
                     // 1,4,"①A:□□□□□□□□□□□□□":Locate 4,4,A◢↵. The ↵ that followed the marker stays
@@ -816,12 +815,12 @@ namespace CcEditor
                 }
                 else { return; }
 
-                long len = moji.Length;
+                int len = moji.Length;
                 moji = moji + "\n";
                 // Moves back over the previous line and its line break so that the whole line is
                 // selected.
-                ccEditorBox1.SelectionStart = sPos2 - (int)len - 1;
-                ccEditorBox1.SelectionLength = (int)len;
+                ccEditorBox1.SelectionStart = sPos2 - len - 1;
+                ccEditorBox1.SelectionLength = len;
                 MojiFlag = 0;
                 imanoIchi = 0;
                 // The window passed to IroSetSub is cut down near the end of the line; with
@@ -832,7 +831,7 @@ namespace CcEditor
                 {
                     if ((imanoIchi + MaxMnemonic) > len)
                     {
-                        keepMaxMnemonic = (int)(len - imanoIchi);
+                        keepMaxMnemonic = len - imanoIchi;
                     }
                     IroSetSub(moji, keepMaxMnemonic, true);
                 }

@@ -102,8 +102,7 @@ namespace CcEditor
         private string Byte2Hex(int ivalue)
         {
             //Convert to hexadecimal and format it, make it uppercase and add a space
-            string s = Convert.ToString(ivalue, 16).ToUpper().PadLeft(2, '0').ToString() + " ";
-            return s;
+            return Convert.ToString(ivalue, 16).ToUpper().PadLeft(2, '0') + " ";
         }
 
         /// <summary>
@@ -122,7 +121,7 @@ namespace CcEditor
             // text has been packed.
             SetInt2Hex(CodeSu, 16, programBuffer);
 
-            int u, d, h, m, n, k2;
+            int u, d, h, n, k2;
             // Walks the code packets from last to first and stops before packet 0. The name packet
             // gets its own checksum after the loop.
             n = PackSu - 1;
@@ -487,7 +486,6 @@ namespace CcEditor
 
         private int Sagasu(int pos)
         {
-            int MaeBash = ccEditorBox1.SelectionStart, MaeSodo = ccEditorBox1.SelectionLength;
             // Searching starts at pos. The result is -1 when nothing is found, and a match is
             // selected in the box.
             pos = ccEditorBox1.Find(FindMoji, pos, RichTextBoxFinds.None);//index
@@ -542,8 +540,7 @@ namespace CcEditor
                                             // The clipboard is cleared before parsing, so the next
                                             // tick does not import the same data again.
                                             Clipboard.SetDataObject(new DataObject());//clear the clipboard so dont run twice
-                                            int k3 = s2.Length;
-                                            s2 = s2.Substring(k2, k3 - k2);
+                                            s2 = s2.Substring(k2, s2.Length - k2);
                                             s2 = s2.Replace("-", "");
                                             // An odd trailing hex digit is ignored. Any non-hex
                                             // pair throws, and the outer catch drops the import
@@ -939,7 +936,6 @@ namespace CcEditor
         /// </summary>
         private DialogResult FontColorSet()
         {
-            Font font = ccEditorBox1.SelectionFont;
             cd.AllowFullOpen = true;
             cd.SolidColorOnly = false;
             int[] customs = {10777785, 4707259, 10576971, 4043762, 6372708, 2652646, 3955238, 665471,
