@@ -824,7 +824,7 @@ namespace CcEditor
                 MojiFlag = 0;
                 imanoIchi = 0;
                 // The window passed to IroSetSub is cut down near the end of the line; with
-                // MaxMnemonic 8, len 5 and imanoIchi 0 the window is 5. IroSetSub must advance
+                // MaxMnemonic 12, len 5 and imanoIchi 0 the window is 5. IroSetSub must advance
                 // imanoIchi, or this loop never ends.
                 int keepMaxMnemonic = MaxMnemonic;
                 while (imanoIchi < len)

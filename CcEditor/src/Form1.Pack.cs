@@ -135,10 +135,8 @@ namespace CcEditor
                 // Total number of code packets at header offset 8. PackSu counts the name packet
                 // as well, hence the minus 1.
                 SetInt2Hex(PackSu - 1, h + 8, programBuffer);
-                // Packet index at offset h + MaxMnemonic; n is decremented only after it is
-                // written. This offset only works if MaxMnemonic equals the header position of
-                // that field.
-                SetInt2Hex(n--, h + MaxMnemonic, programBuffer);
+                // Packet index at header offset 12; n is decremented only after it is written.
+                SetInt2Hex(n--, h + 12, programBuffer);
                 // Sums from the byte after the packet's first byte up to, but not including, the
                 // two checksum bytes. The packet's first byte and the checksum slots are left out.
                 d = k2 - h - 1 - 2;
