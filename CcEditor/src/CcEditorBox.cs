@@ -272,6 +272,14 @@ namespace CcEditorBox
         }
 
         /// <summary>
+        /// Mono selects nothing while the caret is at the end of the text.
+        /// </summary>
+        public new void SelectAll()
+        {
+            Select(0, TextLength);
+        }
+
+        /// <summary>
         /// A match found is selected.
         /// </summary>
         public new int Find(string str, int start, RichTextBoxFinds options)

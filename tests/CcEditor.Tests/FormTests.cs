@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 using CcFxConverter;
 using Xunit;
@@ -163,6 +164,22 @@ namespace CcEditor.Tests
                 combo.SelectedIndex = 2;
                 Assert.EndsWith((string)combo.Items[2], Ui.Box(f).Text);
             }
+        }
+
+        [Fact]
+        public void TextFileSavesTheWholeTextWithTheCaretAtItsEnd()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "CcEditorTest");
+            File.Delete(path + ".txt");
+            using (var f = Ui.Open(Program))
+            {
+                Ui.Box(f).Select(Ui.Box(f).TextLength, 0);
+                Ui.Get<TextBox>(f, "ProgramNamaeBox").Text = path;
+                Ui.Answer(DialogResult.OK);
+                Ui.Call(f, "toolStripMenuItem67_Click", null, null);
+            }
+            Assert.Equal(Program, File.ReadAllText(path + ".txt"));
+            File.Delete(path + ".txt");
         }
 
         [Fact]

@@ -82,7 +82,10 @@ namespace CcEditor.Tests
                 {
                     if (form.Modal && form.DialogResult == DialogResult.None && queue.Count > 0)
                     {
-                        form.DialogResult = queue.Dequeue();
+                        // A file dialog takes its file name only through its Open button.
+                        var answer = queue.Dequeue();
+                        if (answer == DialogResult.OK && form.AcceptButton != null) { form.AcceptButton.PerformClick(); }
+                        else { form.DialogResult = answer; }
                         break;
                     }
                 }
